@@ -1,7 +1,7 @@
 using System.ServiceModel;
 
 using Selnotec.Services.Products.DTO;
-using Selnotec.EntLib.UnitOfWorkDefinition;
+using UnitOfWorkDefinition;
 
 namespace Selnotec.Services.Products
 {

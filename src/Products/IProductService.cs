@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Selnotec.EntLib.UnitOfWorkDefinition;
+using UnitOfWorkDefinition;
 using Selnotec.Services.Products.DTO;
 
 namespace Selnotec.Services.Products

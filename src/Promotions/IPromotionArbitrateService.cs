@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Selnotec.Framework.Enterprise.Caching;
 
 namespace Selnotec.Services.Promotions
 {

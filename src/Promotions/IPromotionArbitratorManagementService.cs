@@ -1,4 +1,4 @@
-using Selnotec.EntLib.UnitOfWorkDefinition;
+using UnitOfWorkDefinition;
 
 namespace Selnotec.Services.Promotions
 {

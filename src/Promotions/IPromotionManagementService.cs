@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Selnotec.EntLib.UnitOfWorkDefinition;
+using UnitOfWorkDefinition;
 using Selnotec.Services.Promotions.DTO;
 using Selnotec.Services.Products.DTO;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Selnotec.Services.Admins.DTO;
 using Selnotec.Services.Factories.DTO;
 
 namespace Selnotec.Services.Suppliers

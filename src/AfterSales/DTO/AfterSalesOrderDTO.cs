@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Selnotec.Services.Promotions.DTO;
-using Selnotec.Services.Common.Validation.DTO;
 using System.Security.Cryptography;
 using Selnotec.Util.Extensions;
 namespace Selnotec.Services.AfterSales.DTO

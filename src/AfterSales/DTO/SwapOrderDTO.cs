@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Selnotec.Services.LgmContext.DTO;
 using Selnotec.Services.Common.DTO;
 using Selnotec.Services.Promotions.DTO;
 

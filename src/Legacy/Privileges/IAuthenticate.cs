@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Selnotec.Services.Legacy.Privileges.DTO;
 using UnitOfWorkDefinition;
 
 namespace Selnotec.Services.Legacy.Privileges

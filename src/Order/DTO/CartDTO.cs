@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Selnotec.Services.Promotions.DTO;
-using Selnotec.Services.Common.Validation.DTO;
 
 namespace Selnotec.Services.Order.DTO
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Selnotec.Services.Order.Parameter;
 
 namespace Selnotec.Services.Order.DTO
 {

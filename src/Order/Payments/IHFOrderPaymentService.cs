@@ -1,7 +1,5 @@
-using Selnotec.Framework.Logging;
 using Selnotec.Services.Order.Payments.DTO;
-using Selnotec.EntLib.UnitOfWorkDefinition;
-using Selnotec.Util.Config;
+using UnitOfWorkDefinition;
 using Selnotec.Util.Extensions;
 using System.Data.Common;
 namespace Selnotec.Services.Order.Payments

@@ -1,8 +1,6 @@
 using Selnotec.Services.Order.Payments.DTO;
-using Selnotec.Framework.Logging;
 using System.Collections.Generic;
-using Selnotec.Framework.Enterprise.Caching;
-using Selnotec.EntLib.UnitOfWorkDefinition;
+using UnitOfWorkDefinition;
 
 namespace Selnotec.Services.Order.Payments
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using Selnotec.Framework.Enterprise.Caching;
 using Selnotec.Services.Order.Task.DTO;
-using Selnotec.EntLib.UnitOfWorkDefinition;
-using Selnotec.Framework.Logging;
+using UnitOfWorkDefinition;
 
 namespace Selnotec.Services.Order.Task
 {

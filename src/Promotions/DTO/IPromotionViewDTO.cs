@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace Selnotec.Services.Promotions.DTO
+namespace Selnotec.Services.Order.DTO
 {
     /// <summary>
     /// XmlInclude lets XmlSerializer accept PromotionViewDTOBase and its subtypes where this

@@ -1,5 +1,4 @@
 using System;
-using Selnotec.Services.Promotions.Logic;
 
 namespace Selnotec.Services.Promotions.DTO
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace Selnotec.Services.Promotions.DTO
+namespace Selnotec.Services.Order.DTO
 {
     /// <summary>
     /// Each concrete promotion view must be listed here for XmlSerializer to handle it through the

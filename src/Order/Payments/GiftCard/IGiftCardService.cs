@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Selnotec.EntLib.UnitOfWorkDefinition;
+using UnitOfWorkDefinition;
 using Selnotec.Services.Order.Payments.GiftCard.DTO;
 using Selnotec.Services.Order.DTO;
 

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using Selnotec.Util.Extensions;
-using Selnotec.Util.Validation;
 
 namespace Selnotec.Services.Order.Task.DTO
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Selnotec.Common;
-using Selnotec.Common.Threading;
 
 //评论统计类DTO
 namespace Selnotec.Services.Products.ForSale.DTO

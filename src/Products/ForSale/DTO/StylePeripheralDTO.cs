@@ -1,5 +1,4 @@
 using System;
-using Selnotec.Data;
 
 namespace Selnotec.Services.Products.ForSale.DTO
 {
