@@ -12,8 +12,6 @@ namespace Selnotec.Util.Extensions
         /// </summary>
         public static T CloneBySerialization<T>(this object source)
         {
-            if (source == null)
-                return default(T);
             var serializer = new DataContractSerializer(source.GetType());
             using (var stream = new MemoryStream())
             {
