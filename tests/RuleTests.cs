@@ -58,7 +58,7 @@ namespace Selnotec.Services.Tests
         public void Faults_AreServiceExceptionsWithTheirMessage_AndCreateDetailsOnRead()
         {
             Type[] faults = typeof(ServiceContext).Assembly.GetTypes()
-                .Where(t => t.Namespace.EndsWith(".Faults") && typeof(Exception).IsAssignableFrom(t)).ToArray();
+                .Where(t => t.Namespace != null && t.Namespace.EndsWith(".Faults") && typeof(Exception).IsAssignableFrom(t)).ToArray();
             Assert.Equal(19, faults.Length);
 
             foreach (Type type in faults)
