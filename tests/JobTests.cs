@@ -24,6 +24,8 @@ using Selnotec.Services.Products.DTO;
 using Selnotec.Services.Products.ForSale.Faults;
 using Selnotec.Services.Promotions.DTO;
 using Selnotec.Services.Promotions.Faults;
+using Selnotec.Services.PurchasePlan;
+using Selnotec.Services.PurchasePlan.DTO;
 using Selnotec.Util.Context;
 using Xunit;
 
@@ -210,6 +212,9 @@ namespace Selnotec.Services.Tests
             var present = new BuyCustomSuitAndPresentPromotionDTO();
             present.CustomSuitSet.CustomSuitIds.Add("cs1");
             Assert.Equal("cs1", RoundTrip(present).CustomSuitSet.CustomSuitIds.Single());
+
+            Assert.Equal("plan1", RoundTrip(new PurchasePlanDTO { PurchasePlanId = "plan1" }).PurchasePlanId);
+            Assert.Equal(3, RoundTrip(new PurchasePlanLogDTO { StatusId = 3 }).StatusId);
         }
 
         [Fact]
@@ -247,6 +252,8 @@ namespace Selnotec.Services.Tests
             Assert.Equal(190m, sku.SvipPrice);
             Assert.Equal(new[] { "充足", "37", "充足", "-2" }, new[] { sku.StockSituation, sku.BeijingStockSituation, sku.ShangHaiStockSituation, sku.GuangZhouStockSituation });
             Assert.Equal("red", new ProductPropertyValueDTO { Value = "red" }.ToString());
+            Assert.False((SalesFlagOptions.SpecialOffer | SalesFlagOptions.Rushing).HasFlag(SalesFlagOptions.ClearanceSales));
+            Assert.True(SalesFlagOptions.All.HasFlag(SalesFlagOptions.ClearanceSales));
         }
 
         [Fact]

@@ -175,12 +175,12 @@ namespace Selnotec.Services.Products
         /// 清仓
         /// </summary>
         [Description("清仓")]
-        ClearanceSales = 3,
+        ClearanceSales = 4,
         /// <summary>
         /// 全部
         /// </summary>
         [Description("全部")]
-        All = 3
+        All = 7
     }
 
 }

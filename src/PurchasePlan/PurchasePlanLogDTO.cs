@@ -18,6 +18,7 @@ namespace Selnotec.Services.PurchasePlan
         /// <hdesc>
         /// 采购方针ID
         /// </hdesc>
+        [DataMember()]
         public string PurchasePlanId
         {
             get { return purchasePlanId; }
@@ -28,6 +29,7 @@ namespace Selnotec.Services.PurchasePlan
         /// <hdesc>
         /// 操作日时
         /// </hdesc>
+        [DataMember()]
         public DateTime OperateTime
         {
             get { return operateTime; }
@@ -38,6 +40,7 @@ namespace Selnotec.Services.PurchasePlan
         /// <hdesc>
         /// 操作员
         /// </hdesc>
+        [DataMember()]
         public string Operater
         {
             get { return operater; }
@@ -48,6 +51,7 @@ namespace Selnotec.Services.PurchasePlan
         /// <hdesc>
         /// 操作描述
         /// </hdesc>
+        [DataMember()]
         public string OperateDescription
         {
             get { return operateDescription; }
@@ -62,6 +66,7 @@ namespace Selnotec.Services.PurchasePlan
         /// <hdesc>
         /// 未通过原因
         /// </hdesc>
+        [DataMember()]
         public string Reason
         {
             get { return reason; }
@@ -76,6 +81,7 @@ namespace Selnotec.Services.PurchasePlan
         /// <hdesc>
         /// 状态名称
         /// </hdesc>
+        [DataMember()]
         public string Status
         {
             get { return status; }
@@ -85,6 +91,7 @@ namespace Selnotec.Services.PurchasePlan
         /// <hdesc>
         /// 状态编号
         /// </hdesc>
+        [DataMember()]
         public int StatusId
         {
             get { return statusId; }

@@ -5,7 +5,7 @@ namespace Selnotec.Services.AfterSales.DTO
 {
     /// <summary>
     /// Serializable and DataContract together: WCF serializes only the [DataMember] properties, so
-    /// the fields in subclasses without that attribute are not sent.
+    /// each subclass carries both attributes as well and marks its own properties.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -119,14 +119,13 @@ namespace Selnotec.Services.AfterSales.DTO
         }
     }
 
-    /// <summary>
-    /// These members carry no [DataMember], so under the data contract of the base class they are
-    /// not serialized.
-    /// </summary>
+    [Serializable]
+    [DataContract]
     public class ApplicationReturnDetailDTO : ApplicationDetailDTO
     {
         private string reasonId;
 
+        [DataMember]
         public string ReasonId
         {
             get { return reasonId; }
@@ -134,6 +133,7 @@ namespace Selnotec.Services.AfterSales.DTO
         }
         private string remarks;
 
+        [DataMember]
         public string Remarks
         {
             get { return remarks; }
@@ -141,6 +141,7 @@ namespace Selnotec.Services.AfterSales.DTO
         }
         private string reason;
 
+        [DataMember]
         public string Reason
         {
             get { return reason; }
@@ -150,16 +151,20 @@ namespace Selnotec.Services.AfterSales.DTO
     /// <summary>
     /// Pairs the replacement item with the item being returned.
     /// </summary>
+    [Serializable]
+    [DataContract]
     public class ApplicationExchangeDetailDTO : ApplicationDetailDTO
     {
         private ApplicationReturnDetailDTO returnItem;
         private string specialOfferType;
 
+        [DataMember]
         public string SpecialOfferType
         {
             get { return specialOfferType; }
             set { specialOfferType = value; }
         }
+        [DataMember]
         public ApplicationReturnDetailDTO ReturnItem
         {
             get

@@ -17,6 +17,8 @@ namespace Selnotec.Services.Promotions.DTO
     [XmlInclude(typeof(ReachAndPresentPromotionDTO))]
     [XmlInclude(typeof(PromotionInfoDTO))]
     [XmlInclude(typeof(ReachAndDiscountPromotionDTO))]
+    [XmlInclude(typeof(ReachAndFreightFreePromotionDTO))]
+    [XmlInclude(typeof(MoreBuyMoreDiscountPromotionDTO))]
     public abstract class PromotionDTOBase:IPromotionDTO
     {
         /// <summary>

@@ -17,6 +17,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 采购方针ID
         /// </hdesc>
+        [DataMember()]
         public string PurchasePlanId
         {
             get { return purchasePlanId; }
@@ -30,6 +31,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 货品色类数量（产品+颜色1个数）
         /// </hdesc>
+        [DataMember()]
         public int ProductColorNumbers
         {
             get { return productColorNumbers; }
@@ -43,6 +45,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 采购总数量
         /// </hdesc>
+        [DataMember()]
         public int TotalQuantity
         {
             get { return totalQuantity; }
@@ -55,6 +58,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 总预算
         /// </hdesc>
+        [DataMember()]
         public decimal TotalMoney
         {
             get { return totalMoney; }
@@ -64,6 +68,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 创建人
         /// </hdesc>
+        [DataMember()]
         public string Creater
         {
             get { return creater; }
@@ -73,6 +78,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 创建时间
         /// </hdesc>
+        [DataMember()]
         public DateTime CreateTime
         {
             get { return createTime; }
@@ -82,6 +88,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 备注
         /// </hdesc>
+        [DataMember()]
         public string Remark
         {
             get { return remark; }
@@ -95,6 +102,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 当前状态Id
         /// </hdesc>
+        [DataMember()]
         public string Status
         {
             get { return status; }
@@ -108,6 +116,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 计划年份
         /// </hdesc>
+        [DataMember()]
         public string PlanYear
         {
             get { return planYear; }
@@ -117,6 +126,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 计划季节
         /// </hdesc>
+        [DataMember()]
         public string PlanSeason
         {
             get { return planSeason; }
@@ -131,6 +141,7 @@ namespace Selnotec.Services.PurchasePlan.DTO
         /// <hdesc>
         /// 样式数量
         /// </hdesc>
+        [DataMember()]
         public int StyleNumber
         {
             get { return styleNumber; }

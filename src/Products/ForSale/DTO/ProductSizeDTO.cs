@@ -6,6 +6,7 @@ namespace Selnotec.Services.Products.ForSale.DTO
     /// One purchasable size of a product. No bound is enforced on OptionalAmount, and SortValue
     /// only orders sizes for display.
     /// </summary>
+    [Serializable]
     public class ProductSizeDTO
     {
         /// <summary>
