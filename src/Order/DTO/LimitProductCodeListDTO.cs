@@ -36,13 +36,13 @@ namespace Selnotec.Services.Order.DTO
 		/// brandid must exist in the row. A missing column throws ArgumentException, and a null row
 		/// throws NullReferenceException.
 		/// </summary>
-		public LimitProductCodeListDTO(DataRow ProductCodeListRow)
+		public LimitProductCodeListDTO(DataRow productCodeListRow)
 		{
 			// A DBNull cell becomes an empty string through ToString, never null.
-			AutoID = ProductCodeListRow["AutoID"].ToString();
-			ProductId = ProductCodeListRow["ProductCode"].ToString();
-			CateId = ProductCodeListRow["pcid"].ToString();
-			BrandId = ProductCodeListRow["brandid"].ToString();
+			AutoID = productCodeListRow["AutoID"].ToString();
+			ProductId = productCodeListRow["ProductCode"].ToString();
+			CateId = productCodeListRow["pcid"].ToString();
+			BrandId = productCodeListRow["brandid"].ToString();
 		}
 	}
 }

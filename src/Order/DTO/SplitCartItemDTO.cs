@@ -17,17 +17,15 @@ namespace Selnotec.Services.Order.DTO
 
         private List<SplitSelectedPresentDTO> presents;
 
-        private string id;
+        private string orderId;
 
         /// <summary>
         /// 订单ID
         /// </summary>
         public string OrderId
         {
-            // Backs OrderId; the field name differs from the property, so a rename must keep both
-            // in step.
-            get { return id; }
-            set { id = value; }
+            get { return orderId; }
+            set { orderId = value; }
         }
 
         /// <summary>
