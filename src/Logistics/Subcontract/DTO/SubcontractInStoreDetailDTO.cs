@@ -110,10 +110,7 @@ namespace Selnotec.Services.Logistics.Subcontract.DTO
             }
         }
 
-        /// <summary>
-        /// Field is _location while the property is LocationId; serialize by property name.
-        /// </summary>
-        private string _location;
+        private string _locationId;
         /// <summary>
         /// 货位id
         /// </summary>
@@ -121,11 +118,11 @@ namespace Selnotec.Services.Logistics.Subcontract.DTO
         {
             get
             {
-                return _location;
+                return _locationId;
             }
             set
             {
-                _location = value;
+                _locationId = value;
             }
         }
 

@@ -129,11 +129,7 @@ namespace Selnotec.Services.Logistics.Subcontract.DTO
             }
         }
 
-        /// <summary>
-        /// Backing field name is misspelt; keep it unchanged if reflection or serializers bind by
-        /// field name.
-        /// </summary>
-        private DateTime _baginTime;
+        private DateTime _beginTime;
         /// <summary>
         /// 查询开始时间
         /// </summary>
@@ -141,11 +137,11 @@ namespace Selnotec.Services.Logistics.Subcontract.DTO
         {
             get
             {
-                return _baginTime;
+                return _beginTime;
             }
             set
             {
-                _baginTime = value;
+                _beginTime = value;
             }
         }
 
