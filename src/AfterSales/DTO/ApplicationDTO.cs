@@ -188,7 +188,7 @@ namespace Selnotec.Services.AfterSales.DTO
             // For ApplicationType 1 the refund always reads 0, whatever was assigned. The stored
             // value is kept and comes back once the type is not 1. For example, set 50 with type 1
             // and it reads 0; switch to type 0 and it reads 50.
-            get { return ApplicationType == (byte)1 ? (decimal)0 : returnsCash; }
+            get { return ApplicationType == 1 ? 0 : returnsCash; }
             // The setter stores the amount unchanged, even when ApplicationType is 1 at the time.
             set { returnsCash = value; }
         }
