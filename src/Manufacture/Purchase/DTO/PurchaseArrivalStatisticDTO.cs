@@ -273,8 +273,7 @@ namespace Selnotec.Services.Manufacture.Purchase.DTO
             // MemberwiseClone copies every field one by one; all fields here are strings or value
             // types, and strings cannot be changed in place, so the copy can be edited without
             // touching the source.
-            PurchaseArrivalStatisticDTO cloneObj = this.MemberwiseClone() as PurchaseArrivalStatisticDTO;
-            return cloneObj;
+            return this.MemberwiseClone();
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace Selnotec.Services.Manufacture.Purchase.DTO
         /// <summary>
         ///延时量11-15天
         /// </summary>
-        private int delayedElevelFifteenNumber;
+        private int delayedElevenFifteenNumber;
 
         /// <summary>
         ///延时量15天及以上
@@ -198,10 +198,8 @@ namespace Selnotec.Services.Manufacture.Purchase.DTO
         /// </summary>
         public int DelayedElevenFifteenNumber
         {
-            // Backing field is spelled delayedElevelFifteenNumber while the property says Eleven;
-            // a rename must update both accessors.
-            get { return delayedElevelFifteenNumber; }
-            set { delayedElevelFifteenNumber = value; }
+            get { return delayedElevenFifteenNumber; }
+            set { delayedElevenFifteenNumber = value; }
         }
 
         /// <summary>
@@ -240,10 +238,8 @@ namespace Selnotec.Services.Manufacture.Purchase.DTO
         public object Clone()
         {
             // MemberwiseClone gives a shallow copy; every field here is a value type or a string,
-            // so the copy shares no mutable state. The as-cast cannot yield null because the
-            // runtime type always matches.
-            PurchaseDelayedStatisticsDTO p = this.MemberwiseClone() as PurchaseDelayedStatisticsDTO;
-            return p;
+            // so the copy shares no mutable state.
+            return this.MemberwiseClone();
         }
     }
 }

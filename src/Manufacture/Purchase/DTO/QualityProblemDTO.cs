@@ -79,20 +79,16 @@ namespace Selnotec.Services.Manufacture.Purchase.DTO
         /// <summary>
         /// 问题类型名称
         /// </summary>
-        private string problemName;
-        /// <summary>
-        /// The backing field is problemName, but the property is ProblemTypeName; both hold the
-        /// problem type's name.
-        /// </summary>
+        private string problemTypeName;
         public string ProblemTypeName
         {
             get
             {
-                return problemName;
+                return problemTypeName;
             }
             set
             {
-                problemName = value;
+                problemTypeName = value;
             }
         }
 
