@@ -54,7 +54,7 @@ namespace Selnotec.Services.Example
 
         private static void Main()
         {
-            Console.WriteLine("2. Contracts");
+            Console.WriteLine("Contracts");
             foreach (var operation in new[] { typeof(IProductService).GetMethod("GetProductTypes"),
                 typeof(IStatusService).GetMethod("GetStatusByType"), typeof(IProductService).GetMethod("Query"), typeof(IOrderLegacyService).GetMethod("GenerateOrderId") })
             {
@@ -65,7 +65,7 @@ namespace Selnotec.Services.Example
             ContractDescription contract = ContractDescription.GetContract(typeof(IPermissionService));
             Console.WriteLine("   {0}: {1}", contract.Name, string.Join(", ", contract.Operations.Select(o => o.Name)));
 
-            Console.WriteLine("3. Current caller");
+            Console.WriteLine("Current caller");
             Console.WriteLine("   no context: '{0}'", ServiceContext.CurrentStaffNameAndStaffNo);
             foreach (var staff in new[] { new ServiceClientInfo { StaffNo = "1001", StaffName = "Li", Ip = "127.0.0.1" }, new ServiceClientInfo { StaffNo = "1002", StaffName = "Wang", Ip = "127.0.0.2" } })
             {
@@ -73,13 +73,13 @@ namespace Selnotec.Services.Example
                 Console.WriteLine("   {0} at {1}", ServiceContext.CurrentStaffNameAndStaffNo, ServiceContext.CurrentStaffIp);
             }
 
-            Console.WriteLine("4. Paged results");
+            Console.WriteLine("Paged results");
             var rows = new List<string> { "order 1", "order 2", "order 3" };
             IPagedList<string> page = new PagedList<string>(rows, 23, 8);
             rows.Clear();
             Console.WriteLine("   [{0}] of {1} records, {2} pages", string.Join(", ", page.ContentList), page.RecordCount, page.PageCount);
 
-            Console.WriteLine("5. Service faults");
+            Console.WriteLine("Service faults");
             var faults = new ServiceException[]
             {
                 new NotFoundFault("order 9 not found"),
@@ -99,7 +99,7 @@ namespace Selnotec.Services.Example
                 }
             }
 
-            Console.WriteLine("6. After-sales figures");
+            Console.WriteLine("After-sales figures");
             var order = new AfterSalesOrderDTO { OrderId = "A100", OriginalOrderId = "A100" };
             order.RemainItems.Add(new AfterSalesOrderItemDTO { SKUId = "shirt", Amount = 1, Price = 99m });
             order.RemainItems.Add(new AfterSalesOrderItemDTO { SKUId = "moved", SwapOrderId = "A200" });
@@ -115,19 +115,19 @@ namespace Selnotec.Services.Example
                 new ApplicationDTO { ReturnCash = 640m }.ReturnCash, new ApplicationDTO { ApplicationType = 1, ReturnCash = 640m }.ReturnCash,
                 new SwapOrderDTO { Freight = 10m, GoodsSum = 560m, PromotionCarriedForward = 20m }.TotalSum, new LoanDTO().NewOrderId);
 
-            Console.WriteLine("7. Promotion summaries");
+            Console.WriteLine("Promotion summaries");
             var info = new Promotions.DTO.PromotionInfoDTO(new CustomSuitPromotionDTO { Id = "P7", Name = "suit deal" });
             var viewInfo = new PromotionInfoViewDTO(new CustomSuitPromotionViewDTO { Id = "V7", Name = "suit view" });
             Console.WriteLine("   {0} {1} ({2}); {3} {4} ({5})", info.Id, info.Name, info.Type, viewInfo.Id, viewInfo.Name, viewInfo.Type);
 
-            Console.WriteLine("8. Data contracts");
+            Console.WriteLine("Data contracts");
             var promotion = new BuyAndDiscountPromotionViewDTO { Discount = 15m, DiscountSet = new ProductRangeViewDTO(), BuyCriteria = new CycleBuyCriteriaViewDTO() };
             promotion.DiscountSet.ProductIds.Add("coat");
             promotion = RoundTrip(promotion);
             Console.WriteLine("   {0} on {1} [{2}], criteria {3}", promotion.Discount, promotion.DiscountSet.GetType().Name, string.Join(", ", promotion.DiscountSet.ProductIds), promotion.BuyCriteria.GetType().Name);
             Console.WriteLine("   after-sales order back with returns {0}", string.Join(", ", RoundTrip(order).ReturnItems.Select(i => i.SKUId + "/" + i.ExchangeItems.Count)));
 
-            Console.WriteLine("9. Legacy rows");
+            Console.WriteLine("Legacy rows");
             var table = new DataTable();
             foreach (string column in new[] { "ProductCode", "ProductName", "Amount", "WarehouseId", "HouseName" })
                 table.Columns.Add(column);
@@ -148,11 +148,11 @@ namespace Selnotec.Services.Example
                 }
             }
 
-            Console.WriteLine("10. Product stock and prices");
+            Console.WriteLine("Product stock and prices");
             var summary = new SKUSummaryDTO { SpecialPrice = 200m, Stock = 99, BeijingStock = 100 };
             Console.WriteLine("   vip {0}, svip {1}, stock {2}, Beijing {3}, colour {4}", summary.VipPrice, summary.SvipPrice, summary.StockSituation, summary.BeijingStockSituation, new ProductPropertyValueDTO { Value = "navy" });
 
-            Console.WriteLine("11. Statistic row copies");
+            Console.WriteLine("Statistic row copies");
             var arrival = new PurchaseArrivalStatisticDTO { SupplierName = "Mill A" };
             var copy = (PurchaseArrivalStatisticDTO)arrival.Clone();
             copy.SupplierName = "Mill B";

@@ -9,7 +9,7 @@ namespace Selnotec.Services
         {
             // The context is looked up under this key on every access. Because of "as", it is null
             // when nothing is stored or the stored object is not a ServiceContext.
-            get { return NeutralContext.Get("SERVICE_CONTEXT_CURRENT") as ServiceContext; }
+            get { return NeutralContext.Get(Constants.SERVICE_CONTEXT_CURRENT) as ServiceContext; }
         }
 
         public static string CurrentStaffNo

@@ -32,7 +32,7 @@ using Xunit;
 namespace Selnotec.Services.Tests
 {
     /// <summary>
-    /// One test for each job of the library, in the order the jobs are listed.
+    /// One test for each job the library does for its host.
     /// </summary>
     public class JobTests
     {
